@@ -50,6 +50,16 @@ namespace IUpdateLib
     }
 
     /// <summary>
+    /// The kind of a log line.
+    /// </summary>
+    public enum LogType
+    {
+        Info,
+        Warning,
+        Error
+    }
+
+    /// <summary>
     /// AIO模块的信息、包括主机信息和子模块信息
     /// </summary>
     public class AioModuleInfo : ParamObject, INotifyPropertyChanged
