@@ -94,7 +94,7 @@ public class ModuleTests
         var names = Record(module);
         module.UpgradeAll = true;
         Assert.All(module.UpgradeMarks, Assert.True);
-        Assert.Equal(SlotNames(), names.Distinct().OrderBy(n => int.Parse(n.Substring(13))));
+        Assert.Equal(SlotNames().OrderBy(n => n), names.Distinct().OrderBy(n => n));
 
         module.UpgradeModule64 = false;
         Assert.True(module.UpgradeAll);
