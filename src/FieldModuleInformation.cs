@@ -38,7 +38,7 @@ namespace IUpdateLib
         /// slot is selected on a new instance.
         /// </summary>
         [Browsable(false)]
-        private bool[] upgradeMarks { get; set; } = new bool[65];
+        private bool[] upgradeMarks = new bool[65];
 
         /// <summary>
         /// This is the one store behind all 65 slot properties. Slot N ("N#" in the grid) reads and
