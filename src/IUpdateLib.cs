@@ -279,7 +279,7 @@ namespace IUpdateLib
                     // Both all-zero and all-FF addresses are shown as "Null". The comparison is
                     // exact and case-sensitive, so "ff:ff:ff:ff:ff:ff" in lower case is returned
                     // unchanged.
-                    if (this.moduleMAC != "00:00:00:00:00:00" & this.moduleMAC != "FF:FF:FF:FF:FF:FF")
+                    if (this.moduleMAC != "00:00:00:00:00:00" && this.moduleMAC != "FF:FF:FF:FF:FF:FF")
                         return this.moduleMAC;
                     else
                         return "Null";
